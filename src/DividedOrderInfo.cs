@@ -6,6 +6,7 @@ namespace Quarimex.Pos.Contracts.Data
     /// <summary>
     /// Links a parent order to the child orders it was split into.
     /// </summary>
+    [DataContract(Name = "dividedOrderInfo")]
     public sealed class DividedOrderInfo
     {
         [DataMember(Name = "parentOrderId")]
